@@ -9,6 +9,8 @@ using Newtonsoft.Json;
 using System;
 using System.ComponentModel;
 using System.Net.Http;
+using System.Text;
+using System.Threading.Tasks;
 
 namespace VelraTro.Security.Upstream.SyreDex
 {
@@ -41,6 +43,21 @@ namespace VelraTro.Security.Upstream.SyreDex
             _clientFactory = clientFactory;
             _service = service;
             _logger = loggerFactory.CreateLogger<ILoggerFactory>();
+        }
+
+        /// <summary>
+        /// Sends the request, with the AppKey, AppSecret and EndPointBaseUri that the caller set on
+        /// it, and reads the platform's reply as TResponse.
+        /// </summary>
+        public virtual async Task<TResponse> SendAsync<TResponse>(BaseRequest request) where TResponse : UpstreamResultMessage
+        {
+            HttpClient client = _clientFactory.CreateClient();
+            using HttpRequestMessage message = request.CreateHttpRequestMessage();
+            _logger.LogInformation("POST {Uri} {Body}", message.RequestUri, Encoding.UTF8.GetString(await message.Content.ReadAsByteArrayAsync()));
+            using HttpResponseMessage response = await client.SendAsync(message);
+            string reply = await response.Content.ReadAsStringAsync();
+            _logger.LogInformation("{Status} {Reply}", (int)response.StatusCode, reply);
+            return JsonConvert.DeserializeObject<TResponse>(reply);
         }
     }
 }
