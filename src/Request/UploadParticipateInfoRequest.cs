@@ -109,7 +109,7 @@ namespace VelraTro.Security.Upstream.SyreDex.Request
         /// </summary>
         [Required]
         [DisplayName("银行代码")]
-        [JsonProperty("projectCode")]
+        [JsonProperty("bankCode")]
         public int BankCode { get; set; }
 
         /// <summary>
@@ -133,7 +133,7 @@ namespace VelraTro.Security.Upstream.SyreDex.Request
         /// </summary>
         [Required]
         [DisplayName("银行联号")]
-        [JsonProperty("bankLinkNumbe")]
+        [JsonProperty("bankLinkNumber")]
         public string BankLinkNumber { get; set; }
     }
 }

@@ -164,7 +164,7 @@ namespace VelraTro.Security.Upstream.SyreDex.Request
         /// </summary>
         [DisplayName("发放工资卡银行代码")]
         [JsonProperty("payRollTopBankCode")]
-        public int PayRollTopBankCode { get; set; }
+        public string PayRollTopBankCode { get; set; }
 
         /// <summary>
         /// 是否购买工伤或意外伤害保险

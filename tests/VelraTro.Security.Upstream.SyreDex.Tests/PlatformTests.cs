@@ -1,5 +1,6 @@
 using Microsoft.AspNetCore.WebUtilities;
 using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net.Http;
@@ -41,7 +42,7 @@ namespace VelraTro.Security.Upstream.SyreDex.Tests
                 new UpdateParticipateInfoRequest { ProjectCode = "P1", CorpCode = "91520000X", CorpName = "示例建设", CorpType = 125180, PmName = "李四" },
                 new UploadTeamInfoRequest { ProjectCode = "P1", CorpCode = "91520000X", CorpName = "示例劳务", TeamName = "钢筋一班", EntryAttachments = attachments },
                 new UpdateTeamInfoRequest { TeamCode = "TM1", TeamName = "钢筋一班", ResponsiblePersonName = "张三", ExitTime = "2026-12-31" },
-                new UploadRosterInfoRequest { ProjectCode = "P1", CorpCode = "91520000X", CorpName = "示例劳务", TeamCode = "TM1", WorkerList = new[] { new WorkerListItem { WorkerName = "王五", IsTeamLeader = 1, IdCardType = 10, IdCardNumber = "520102199001011234", WorkType = 3, CellPhone = "13800000000" } } },
+                new UploadRosterInfoRequest { ProjectCode = "P1", CorpCode = "91520000X", CorpName = "示例劳务", TeamCode = "TM1", WorkerList = new[] { new WorkerListItem { WorkerName = "王五", IsTeamLeader = 1, IdCardType = 10, IdCardNumber = "520102199001011234", WorkType = 3, CellPhone = "13800000000", PayRollTopBankCode = "BKCHCNBJ" } } },
                 new UpdateRosterInfoRequest { ProjectCode = "P1", CorpCode = "91520000X", CorpName = "示例劳务", TeamName = "钢筋一班", TeamCode = "TM1", WorkerName = "王五", IdCardNumber = "520102199001011234", PayRollTopBankCode = "BKCHCNBJ" },
                 new UploadWorkerFeatureRequest { Name = "王五", CerfNum = "520102199001011234", Nation = "汉", Native = "贵州", Sex = 1, Birthday = "1990-01-01" },
                 new UploadContractRequest { CorpCode = "91520000X", CorpName = "示例劳务", IdCardType = 10, IdCardNumber = "520102199001011234", StartDate = "2026-01-01", EndDate = "2026-12-31", UnitPrice = 300m, Attachments = attachments },
@@ -71,6 +72,18 @@ namespace VelraTro.Security.Upstream.SyreDex.Tests
                 Assert.Equal(3, dictionary.ResultData.Value);
                 Assert.Equal("民族", dictionary.ResultData.Text);
             }
+        }
+
+        /// <summary>
+        /// A participant's bank items send their code and link number under their own keys.
+        /// </summary>
+        [Fact]
+        public void BankItemKeepsItsOwnKeys()
+        {
+            JObject body = JObject.Parse(JsonConvert.SerializeObject(new UploadParticipateInfoRequest { BankInfos = new[] { new BankInfoItem { BankCode = 102, BankLinkNumber = "102701" } } }));
+
+            Assert.Equal(102, (int)body["bankInfos"][0]["bankCode"]);
+            Assert.Equal("102701", (string)body["bankInfos"][0]["bankLinkNumber"]);
         }
 
         /// <summary>
